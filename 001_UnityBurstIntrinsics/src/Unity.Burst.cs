@@ -30,7 +30,7 @@ namespace Unity.Burst.Intrinsics {
                 // address of the local `ptr` makes the block point at that local, not at the
                 // memory `ptr` points to. Passing `IntPtr.Zero` as the instance is correct because
                 // the method is static.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&ptr, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&ptr, out exc);
                 // This check must run before the unbox. If the call failed, `ret` is not a usable
                 // boxed value, so the check throws first and the unbox never sees it.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ namespace Unity.Burst.Intrinsics {
                 IntPtr exc = default(IntPtr);
                 // The method takes no parameters, so a null argument block is passed instead of an
                 // empty array.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // This uses the same unbox-then-copy step as loadu_ps. The returned `v128` is a
                 // copy and does not alias native memory.
@@ -63,7 +63,7 @@ namespace Unity.Burst.Intrinsics {
                 // `mem_addr` is passed through its own address, as in loadu_ps. The native method
                 // receives the pointer value unchanged, so it must point to memory that is valid
                 // for the native read.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&mem_addr, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&mem_addr, out exc);
                 // A native failure becomes a managed exception here, before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(v128*)IL2CPP.il2cpp_object_unbox(ret);
@@ -75,7 +75,7 @@ namespace Unity.Burst.Intrinsics {
                 IntPtr exc = default(IntPtr);
                 // The native method reads through `mem_addr` with no managed bounds check. The
                 // caller must guarantee that the pointed-to memory is readable.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&mem_addr, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)&mem_addr, out exc);
                 // This throws before unboxing if the native call reported an exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the 128-bit result out of the boxed return value.
@@ -88,9 +88,98 @@ namespace Unity.Burst.Intrinsics {
             /// </summary>
             private static readonly nint NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si16(System.Void*)
             private static readonly nint NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si64(System.Void*)
+            private static readonly IntPtr NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0; // Unity.Burst.Intrinsics.X86+Sse::get_IsSseSupported()
+            private static readonly IntPtr NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::load_ps(System.Void*)
+            private static readonly IntPtr NativeMethodInfoPtr_store_ps_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::store_ps(System.Void*,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_storeu_ps_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::storeu_ps(System.Void*,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_stream_ps_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::stream_ps(System.Void*,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtsi32_ss_Public_Static_v128_v128_Int32_0; // Unity.Burst.Intrinsics.X86+Sse::cvtsi32_ss(Unity.Burst.Intrinsics.v128,System.Int32)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtsi64_ss_Public_Static_v128_v128_Int64_0; // Unity.Burst.Intrinsics.X86+Sse::cvtsi64_ss(Unity.Burst.Intrinsics.v128,System.Int64)
+            private static readonly IntPtr NativeMethodInfoPtr_add_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::add_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_add_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::add_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_sub_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::sub_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_sub_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::sub_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_mul_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::mul_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_mul_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::mul_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_div_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::div_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_div_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::div_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_sqrt_ss_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::sqrt_ss(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_sqrt_ps_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::sqrt_ps(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_rcp_ss_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::rcp_ss(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_rcp_ps_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::rcp_ps(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_rsqrt_ss_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::rsqrt_ss(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_rsqrt_ps_Public_Static_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::rsqrt_ps(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_min_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::min_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_min_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::min_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_max_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::max_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_max_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::max_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_and_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::and_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_andnot_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::andnot_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_or_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::or_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_xor_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::xor_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpeq_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpeq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpeq_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpeq_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmplt_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmplt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmplt_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmplt_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmple_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmple_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmple_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmple_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpgt_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpgt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpgt_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpgt_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpge_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpge_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpge_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpge_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpneq_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpneq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpneq_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpneq_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnlt_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnlt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnlt_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnlt_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnle_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnle_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnle_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnle_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpngt_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpngt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpngt_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpngt_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnge_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnge_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpnge_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpnge_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpord_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpord_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpord_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpord_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpunord_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpunord_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cmpunord_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cmpunord_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comieq_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comieq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comilt_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comilt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comile_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comile_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comigt_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comigt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comige_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comige_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_comineq_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::comineq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomieq_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomieq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomilt_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomilt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomile_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomile_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomigt_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomigt_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomige_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomige_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_ucomineq_ss_Public_Static_Int32_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::ucomineq_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtss_si32_Public_Static_Int32_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvtss_si32(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvt_ss2si_Public_Static_Int32_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvt_ss2si(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtss_si64_Public_Static_Int64_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvtss_si64(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtss_f32_Public_Static_Single_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvtss_f32(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvttss_si32_Public_Static_Int32_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvttss_si32(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvtt_ss2si_Public_Static_Int32_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvtt_ss2si(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_cvttss_si64_Public_Static_Int64_v128_0; // Unity.Burst.Intrinsics.X86+Sse::cvttss_si64(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_set_ss_Public_Static_v128_Single_0; // Unity.Burst.Intrinsics.X86+Sse::set_ss(System.Single)
+            private static readonly IntPtr NativeMethodInfoPtr_set1_ps_Public_Static_v128_Single_0; // Unity.Burst.Intrinsics.X86+Sse::set1_ps(System.Single)
+            private static readonly IntPtr NativeMethodInfoPtr_set_ps1_Public_Static_v128_Single_0; // Unity.Burst.Intrinsics.X86+Sse::set_ps1(System.Single)
+            private static readonly IntPtr NativeMethodInfoPtr_set_ps_Public_Static_v128_Single_Single_Single_Single_0; // Unity.Burst.Intrinsics.X86+Sse::set_ps(System.Single,System.Single,System.Single,System.Single)
+            private static readonly IntPtr NativeMethodInfoPtr_setr_ps_Public_Static_v128_Single_Single_Single_Single_0; // Unity.Burst.Intrinsics.X86+Sse::setr_ps(System.Single,System.Single,System.Single,System.Single)
+            private static readonly IntPtr NativeMethodInfoPtr_move_ss_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::move_ss(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_SHUFFLE_Public_Static_Int32_Int32_Int32_Int32_Int32_0; // Unity.Burst.Intrinsics.X86+Sse::SHUFFLE(System.Int32,System.Int32,System.Int32,System.Int32)
+            private static readonly IntPtr NativeMethodInfoPtr_shuffle_ps_Public_Static_v128_v128_v128_Int32_0; // Unity.Burst.Intrinsics.X86+Sse::shuffle_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128,System.Int32)
+            private static readonly IntPtr NativeMethodInfoPtr_unpackhi_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::unpackhi_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_unpacklo_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::unpacklo_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_movehl_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::movehl_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_movelh_ps_Public_Static_v128_v128_v128_0; // Unity.Burst.Intrinsics.X86+Sse::movelh_ps(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_movemask_ps_Public_Static_Int32_v128_0; // Unity.Burst.Intrinsics.X86+Sse::movemask_ps(Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_TRANSPOSE4_PS_Public_Static_Void_byref_v128_byref_v128_byref_v128_byref_v128_0; // Unity.Burst.Intrinsics.X86+Sse::TRANSPOSE4_PS(Unity.Burst.Intrinsics.v128&,Unity.Burst.Intrinsics.v128&,Unity.Burst.Intrinsics.v128&,Unity.Burst.Intrinsics.v128&)
+            private static readonly IntPtr NativeMethodInfoPtr_storeu_si16_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::storeu_si16(System.Void*,Unity.Burst.Intrinsics.v128)
+            private static readonly IntPtr NativeMethodInfoPtr_storeu_si64_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::storeu_si64(System.Void*,Unity.Burst.Intrinsics.v128)
         }
 
         public abstract partial class Sse2 : Il2CppSystem.Object {
+            public Sse2(IntPtr pointer) : base(pointer) { }
             /// <summary>
             /// The Sse2 method handles are keyed by full signature. The trailing comment on each
             /// line gives the exact native method, and the field name encodes its return and

@@ -6,6 +6,15 @@ namespace Unity.Burst.Intrinsics;
 
 public abstract partial class X86 : Il2CppSystem.Object
 {
+	static X86()
+	{
+		// Sets the class pointer that the nested classes resolve themselves through.
+		Il2CppClassPointerStore<X86>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<X86>.NativeClassPtr);
+	}
+
+	public X86(IntPtr pointer) : base(pointer) { }
+
 	public abstract partial class Sse : Il2CppSystem.Object
 	{
 		static Sse()
@@ -132,7 +141,7 @@ public abstract partial class X86 : Il2CppSystem.Object
 				IntPtr exception = IntPtr.Zero;
 				// A static native method takes no instance, hence the zero object pointer, and
 				// with no parameters the argument array is null.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
 				// Any native exception is rethrown here as a managed exception before the result
 				// is touched, because after a failure the returned pointer cannot be unboxed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +168,7 @@ public abstract partial class X86 : Il2CppSystem.Object
 			// The pointer value itself is stored in the slot, which is how the native invoke
 			// receives a pointer-typed parameter.
 			args[0] = (IntPtr)ptr;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 			// A native fault such as an access error inside the call surfaces here as a managed
 			// exception, so no partially read vector is returned.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,0 +1,12 @@
+// Stand-in for the generated proxies of the game's mscorlib (Il2CppSystem): only what the
+// project's proxies use.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+    }
+}
