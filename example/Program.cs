@@ -14,3 +14,20 @@ unsafe
     var lanes = (float*)&loaded;
     Console.WriteLine($"Sse.loadu_ps -> ({lanes[0]}, {lanes[1]}, {lanes[2]}, {lanes[3]})");
 }
+
+unsafe
+{
+    // Unity.VisualScripting: the native constructor of a new DivisionHandler runs on the object
+    // that the proxy allocated.
+    GameAssembly.Attach(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.VisualScripting.DivisionHandler>.NativeClassPtr, 100665255),
+        (self, _) => { Console.WriteLine($"native DivisionHandler..ctor on 0x{self:x}"); return IntPtr.Zero; });
+    var handler = new Unity.VisualScripting.DivisionHandler();
+    Console.WriteLine($"new DivisionHandler() -> 0x{handler.Pointer:x}");
+
+    // TextMeshPro: the native caret-blink coroutine counts its state up on each MoveNext.
+    var blinkClass = Il2CppClassPointerStore<Il2CppTMPro.TMP_InputField._CaretBlink_d__276>.NativeClassPtr;
+    var state = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(blinkClass, "<>1__state"));
+    GameAssembly.Attach(IL2CPP.GetIl2CppMethod(blinkClass, "MoveNext"), (self, _) => GameAssembly.Box(++*(int*)(self + (int)state) < 3));
+    var blink = new Il2CppTMPro.TMP_InputField._CaretBlink_d__276(IL2CPP.il2cpp_object_new(blinkClass));
+    while (blink.MoveNext()) Console.WriteLine($"CaretBlink.MoveNext -> state {blink.__1__state}");
+}

@@ -57,6 +57,11 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) =>
             GameAssembly.GetMethod(clazz, "token " + token);
 
+        /// <summary>Resolves a method by name and parameter types, for the methods whose token the
+        /// proxies do not give.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, string methodName, params string[] argTypes) =>
+            GameAssembly.GetMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
+
         public static void il2cpp_runtime_class_init(IntPtr klass) => GameAssembly.ClassInit(klass);
 
         public static IntPtr il2cpp_object_new(IntPtr klass) => GameAssembly.NewObject(klass);

@@ -2,12 +2,9 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
 namespace Unity.VisualScripting;
 
 public sealed partial class DivisionHandler : BinaryOperatorHandler
@@ -68,6 +65,8 @@ public sealed partial class DivisionHandler : BinaryOperatorHandler
 	[ObfuscatedName("Unity.VisualScripting.DivisionHandler+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(nint pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Slot for the nested class's single shared instance. The cached lambdas below are
 		/// instance methods on it, so invoking them needs this object as the target.

@@ -83,6 +83,8 @@ namespace Unity.VisualScripting
         [ObfuscatedName("Unity.VisualScripting.SubtractionHandler+<>c")]
         public sealed class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// This is the handle for the helper class's first field, kept apart from the numbered
             /// handles that follow.

@@ -10,8 +10,57 @@ using UnityEngine.EventSystems;
 namespace Il2CppTMPro;
 public partial class TMP_InputField : UnityEngine.UI.Selectable
 {
+	/// <summary>
+	/// Binds the native class that the nested coroutine classes are resolved through.
+	/// </summary>
+	static TMP_InputField()
+	{
+		Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr);
+	}
+
+	public TMP_InputField(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class _CaretBlink_d__276 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		/// <summary>
+		/// Resolves the native nested class under TMP_InputField and caches its field and method
+		/// handles. No metadata tokens are known for this class's methods, so they are resolved by
+		/// name.
+		/// </summary>
+		static _CaretBlink_d__276()
+		{
+			Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, "<CaretBlink>d__276");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "System.IDisposable.Dispose");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "MoveNext");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "System.Collections.Generic.IEnumerator<System.Object>.get_Current");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "System.Collections.IEnumerator.Reset");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CaretBlink_d__276>.NativeClassPtr, "System.Collections.IEnumerator.get_Current");
+		}
+
 		/// <summary>
 		/// Holds the state-machine position of the native coroutine; writing it changes where the
 		/// native MoveNext resumes, so it should only be set to values the native code produces.
