@@ -17,3 +17,31 @@ namespace UnityEngine.EventSystems
         public PointerEventData(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace UnityEngine
+{
+    public class GameObject : Il2CppSystem.Object
+    {
+        public GameObject(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Transform : Il2CppSystem.Object
+    {
+        public Transform(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Collider2D : Il2CppSystem.Object
+    {
+        public Collider2D(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class MonoBehaviour : Il2CppSystem.Object
+    {
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct Vector2
+    {
+        public float x, y;
+    }
+}

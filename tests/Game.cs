@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Xunit;
 
 // The tests play the game's part on the one runtime stand-in, so they run one at a time.
@@ -55,4 +58,101 @@ static unsafe class Game
         Assert.Equal(-2, *State(self));
         Assert.Equal(new[] { "MoveNext", "Current<Object>", "Current", "MoveNext", "Reset", "Current", "Dispose" }, calls);
     }
+
+    /// <summary>A proxy of type <paramref name="type"/> around a new native object, as the game
+    /// would hand one over.</summary>
+    public static object Wrap(Type type)
+    {
+        if (type.IsArray || type.Name.StartsWith("Il2CppReferenceArray"))
+            return Activator.CreateInstance(type, Array.CreateInstance(type.GetGenericArguments()[0], 2));
+        var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
+        if (klass == IntPtr.Zero) klass = IL2CPP.GetIl2CppClass("UnityEngine.dll", "UnityEngine", type.Name);
+        return Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
+    }
+
+    /// <summary>
+    /// The job of a proxy class's methods: `new T()` allocates a native object of T's class and
+    /// runs T's native constructor on it, and each method T declares reaches the native method of
+    /// its own name on T, with `this` and its argument, and gives back what that method returned.
+    /// The game's part attaches a body to every native method T binds.
+    /// </summary>
+    public static void BehavioursReachTheirOwnNativeMethods(Type type)
+    {
+        var calls = new List<(string Name, IntPtr Self, IntPtr Arg)>();
+        var zombie = IL2CPP.il2cpp_object_new(Class<Il2Cpp.Zombie>());
+        foreach (var handle in type.GetFields(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_")))
+        {
+            var name = handle.Name;
+            GameAssembly.Attach((IntPtr)handle.GetValue(null), (self, args) =>
+            {
+                calls.Add((name, self, args == null ? IntPtr.Zero : *(IntPtr*)args));
+                return name.Contains("_Boolean_") ? GameAssembly.Box(true) : name.Contains("_Zombie_0") && !name.Contains("_Void_") ? zombie : IntPtr.Zero;
+            });
+        }
+
+        var proxy = (Il2CppObjectBase)Activator.CreateInstance(type);
+        Assert.Equal(Class(type), *(IntPtr*)proxy.Pointer);
+        Assert.Equal(("NativeMethodInfoPtr__ctor_Public_Void_0", proxy.Pointer, IntPtr.Zero), calls.Single());
+        foreach (var method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName))
+        {
+            calls.Clear();
+            var args = method.GetParameters().Select(p => Wrap(p.ParameterType)).ToArray();
+            var result = method.Invoke(proxy, args);
+
+            var call = Assert.Single(calls);
+            Assert.StartsWith("NativeMethodInfoPtr_" + method.Name + "_", call.Name);
+            Assert.Equal(proxy.Pointer, call.Self);
+            Assert.Equal(args.Length == 0 ? IntPtr.Zero : ((Il2CppObjectBase)args[0]).Pointer, call.Arg);
+            if (method.ReturnType == typeof(bool)) Assert.True((bool)result);
+            if (method.ReturnType == typeof(Il2Cpp.Zombie)) Assert.Equal(zombie, ((Il2CppObjectBase)result).Pointer);
+        }
+    }
+
+    static IntPtr Class(Type type) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
+
+    /// <summary>The native name of a field property: "__4__this" is "&lt;&gt;4__this", "_time_5__2" is "&lt;time&gt;5__2".</summary>
+    static string NativeName(string property) =>
+        System.Text.RegularExpressions.Regex.Replace(property, @"^_(\w*?)_(\d+__\w+)$", "<$1>$2");
+
+    /// <summary>
+    /// The job of a proxy's field properties: every settable instance property T declares writes
+    /// the native field of its name on the object, and reads back what is there. All are written
+    /// first and read after, so two properties sharing one native slot would show.
+    /// </summary>
+    public static void FieldsReadAndWriteTheNativeObject(Il2CppObjectBase proxy)
+    {
+        var type = proxy.GetType();
+        var properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(p => p.CanWrite && p.CanRead).ToArray();
+        var values = properties.Select((p, i) => Value(p.PropertyType, i)).ToArray();
+        for (var i = 0; i < properties.Length; i++) properties[i].SetValue(proxy, values[i]);
+        for (var i = 0; i < properties.Length; i++)
+        {
+            var native = proxy.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Class(type), NativeName(properties[i].Name)));
+            var read = properties[i].GetValue(proxy);
+            if (values[i] is Il2CppObjectBase o)
+            {
+                Assert.Equal(o.Pointer, *(IntPtr*)native);
+                Assert.Equal(o.Pointer, ((Il2CppObjectBase)read).Pointer);
+            }
+            else
+            {
+                Assert.Equal(values[i], Read(native, properties[i].PropertyType));
+                Assert.Equal(values[i], read);
+            }
+        }
+    }
+
+    static object Value(Type type, int i) =>
+        type == typeof(float) ? 1.5f + i :
+        type == typeof(int) ? 7 + i :
+        type == typeof(bool) ? true :
+        type == typeof(UnityEngine.Vector2) ? new UnityEngine.Vector2 { x = i, y = -2.5f } :
+        Wrap(type);
+
+    static object Read(IntPtr native, Type type) =>
+        type == typeof(float) ? *(float*)native :
+        type == typeof(int) ? *(int*)native :
+        type == typeof(bool) ? *(bool*)native :
+        type == typeof(UnityEngine.Vector2) ? *(UnityEngine.Vector2*)native :
+        throw new NotSupportedException(type.Name);
 }
