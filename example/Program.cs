@@ -31,3 +31,16 @@ unsafe
     var blink = new Il2CppTMPro.TMP_InputField._CaretBlink_d__276(IL2CPP.il2cpp_object_new(blinkClass));
     while (blink.MoveNext()) Console.WriteLine($"CaretBlink.MoveNext -> state {blink.__1__state}");
 }
+
+unsafe
+{
+    // The game: a pea hits a zombie, and the game's HitZombie knocks the zombie back by setting
+    // its vertical speed, which the mod reads back through the zombie's proxy.
+    GameAssembly.Attach(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Pea>.NativeClassPtr, 100663904), (_, _) => IntPtr.Zero);
+    var vy = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.AdvQingZombie>.NativeClassPtr, "Vy"));
+    GameAssembly.Attach(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Pea>.NativeClassPtr, 100663901),
+        (_, args) => { *(float*)(*(IntPtr*)args + (int)vy) += 2.5f; return IntPtr.Zero; });
+    var zombie = new Il2Cpp.AdvQingZombie(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.AdvQingZombie>.NativeClassPtr));
+    new Il2Cpp.Pea().HitZombie(zombie);
+    Console.WriteLine($"Pea.HitZombie -> zombie Vy {zombie.Vy}");
+}
