@@ -68,6 +68,14 @@ public static unsafe class GameAssembly
         return box;
     }
 
+    /// <summary>Makes a native array of value-type elements, as the game's own arrays are.</summary>
+    public static IntPtr NewArray<T>(params T[] elements) where T : unmanaged
+    {
+        var array = AllocateArray(elements.Length, sizeof(T));
+        for (var i = 0; i < elements.Length; i++) ((T*)(array + ArrayDataOffset))[i] = elements[i];
+        return array;
+    }
+
     /// <summary>Sets the value that a static field holds on the native side.</summary>
     public static void SetStatic<T>(IntPtr field, T value) where T : unmanaged
     {
@@ -183,7 +191,7 @@ public static unsafe class GameAssembly
     /// <summary>An array: header, length, then the elements.</summary>
     internal const int ArrayDataOffset = HeaderSize + 8;
 
-    internal static IntPtr NewArray(long length, int elementSize)
+    internal static IntPtr AllocateArray(long length, int elementSize)
     {
         var array = Allocate(ArrayDataOffset + (int)length * elementSize);
         *(IntPtr*)array = GetClass("mscorlib.dll", "System", "Array");

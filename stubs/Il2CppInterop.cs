@@ -184,7 +184,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppReferenceArray(T[] elements) : base(GameAssembly.NewArray(elements.Length, IntPtr.Size))
+        public Il2CppReferenceArray(T[] elements) : base(GameAssembly.AllocateArray(elements.Length, IntPtr.Size))
         {
             for (var i = 0; i < elements.Length; i++) this[i] = elements[i];
         }

@@ -10,3 +10,19 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Il2CppSystem.Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class List<T> : Il2CppSystem.Object
+    {
+        public List(IntPtr pointer) : base(pointer) { }
+    }
+}

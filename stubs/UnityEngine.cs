@@ -40,8 +40,33 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
     }
 
+    public class AudioSource : Il2CppSystem.Object
+    {
+        public AudioSource(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AudioClip : Il2CppSystem.Object
+    {
+        public AudioClip(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Material : Il2CppSystem.Object
+    {
+        public Material(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class RectTransform : Il2CppSystem.Object
+    {
+        public RectTransform(IntPtr pointer) : base(pointer) { }
+    }
+
     public struct Vector2
     {
         public float x, y;
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
     }
 }

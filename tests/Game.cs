@@ -44,16 +44,21 @@ static unsafe class Game
         GameAssembly.Attach(methods[3], Step("Reset", o => { *State(o) = 0; *Current(o) = IntPtr.Zero; return IntPtr.Zero; }));
         GameAssembly.Attach(methods[4], Step("Current", o => *Current(o)));
 
+        // The two Current getters are named differently by different proxies.
+        object Get(Func<string, bool> which) => ((object)coroutine).GetType().GetProperties().Single(p => which(p.Name)).GetValue(coroutine);
+        object GenericCurrent() => Get(n => n.StartsWith("System_Collections_Generic_IEnumerator_System_Object__"));
+        object EnumeratorCurrent() => Get(n => n.StartsWith("System_Collections_IEnumerator_"));
+
         coroutine.__1__state = 0;
         Assert.True(coroutine.MoveNext());
-        Assert.Equal(yielded, ((Il2CppSystem.Object)coroutine.System_Collections_Generic_IEnumerator_System_Object__Current).Pointer);
-        Assert.Equal(yielded, ((Il2CppSystem.Object)coroutine.System_Collections_IEnumerator_Current).Pointer);
+        Assert.Equal(yielded, ((Il2CppSystem.Object)GenericCurrent()).Pointer);
+        Assert.Equal(yielded, ((Il2CppSystem.Object)EnumeratorCurrent()).Pointer);
         Assert.Equal(yielded, ((Il2CppSystem.Object)coroutine.__2__current).Pointer);
         Assert.False(coroutine.MoveNext());
         Assert.Equal(2, (int)coroutine.__1__state);
         coroutine.System_Collections_IEnumerator_Reset();
         Assert.Null(coroutine.__2__current);
-        Assert.Null(coroutine.System_Collections_IEnumerator_Current);
+        Assert.Null(EnumeratorCurrent());
         coroutine.System_IDisposable_Dispose();
         Assert.Equal(-2, *State(self));
         Assert.Equal(new[] { "MoveNext", "Current<Object>", "Current", "MoveNext", "Reset", "Current", "Dispose" }, calls);
@@ -65,6 +70,9 @@ static unsafe class Game
     {
         if (type.IsArray || type.Name.StartsWith("Il2CppReferenceArray"))
             return Activator.CreateInstance(type, Array.CreateInstance(type.GetGenericArguments()[0], 2));
+        if (type.Name.StartsWith("Il2CppStructArray"))
+            return Activator.CreateInstance(type, typeof(GameAssembly).GetMethod("NewArray").MakeGenericMethod(type.GetGenericArguments()[0])
+                .Invoke(null, new[] { Array.CreateInstance(type.GetGenericArguments()[0], 2) }));
         var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
         if (klass == IntPtr.Zero) klass = IL2CPP.GetIl2CppClass("UnityEngine.dll", "UnityEngine", type.Name);
         return Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
@@ -78,33 +86,37 @@ static unsafe class Game
     /// </summary>
     public static void BehavioursReachTheirOwnNativeMethods(Type type)
     {
-        var calls = new List<(string Name, IntPtr Self, IntPtr Arg)>();
-        var zombie = IL2CPP.il2cpp_object_new(Class<Il2Cpp.Zombie>());
+        var calls = new List<(string Name, IntPtr Self, IntPtr[] Args)>();
+        var result = GameAssembly.Box(true);
+        var arity = 0;
         foreach (var handle in type.GetFields(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_")))
         {
             var name = handle.Name;
             GameAssembly.Attach((IntPtr)handle.GetValue(null), (self, args) =>
             {
-                calls.Add((name, self, args == null ? IntPtr.Zero : *(IntPtr*)args));
-                return name.Contains("_Boolean_") ? GameAssembly.Box(true) : name.Contains("_Zombie_0") && !name.Contains("_Void_") ? zombie : IntPtr.Zero;
+                calls.Add((name, self, Enumerable.Range(0, arity).Select(i => ((IntPtr*)args)[i]).ToArray()));
+                return result;
             });
         }
 
         var proxy = (Il2CppObjectBase)Activator.CreateInstance(type);
         Assert.Equal(Class(type), *(IntPtr*)proxy.Pointer);
-        Assert.Equal(("NativeMethodInfoPtr__ctor_Public_Void_0", proxy.Pointer, IntPtr.Zero), calls.Single());
+        Assert.Equal("NativeMethodInfoPtr__ctor_Public_Void_0", calls.Single().Name);
+        Assert.Equal(proxy.Pointer, calls.Single().Self);
         foreach (var method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName))
         {
             calls.Clear();
-            var args = method.GetParameters().Select(p => Wrap(p.ParameterType)).ToArray();
-            var result = method.Invoke(proxy, args);
+            var args = method.GetParameters().Select(p => p.ParameterType == typeof(string) ? "text " + p.Name : Wrap(p.ParameterType)).ToArray();
+            arity = args.Length;
+            var returned = method.Invoke(proxy, args);
 
             var call = Assert.Single(calls);
             Assert.StartsWith("NativeMethodInfoPtr_" + method.Name + "_", call.Name);
             Assert.Equal(proxy.Pointer, call.Self);
-            Assert.Equal(args.Length == 0 ? IntPtr.Zero : ((Il2CppObjectBase)args[0]).Pointer, call.Arg);
-            if (method.ReturnType == typeof(bool)) Assert.True((bool)result);
-            if (method.ReturnType == typeof(Il2Cpp.Zombie)) Assert.Equal(zombie, ((Il2CppObjectBase)result).Pointer);
+            Assert.Equal(args.Select(a => a is string s ? s : (object)((Il2CppObjectBase)a).Pointer),
+                call.Args.Select((a, i) => args[i] is string ? IL2CPP.Il2CppStringToManaged(a) : (object)a));
+            if (method.ReturnType == typeof(bool)) Assert.True((bool)returned);
+            else if (method.ReturnType != typeof(void)) Assert.Equal(result, ((Il2CppObjectBase)returned).Pointer);
         }
     }
 
@@ -147,6 +159,7 @@ static unsafe class Game
         type == typeof(int) ? 7 + i :
         type == typeof(bool) ? true :
         type == typeof(UnityEngine.Vector2) ? new UnityEngine.Vector2 { x = i, y = -2.5f } :
+        type == typeof(UnityEngine.Vector3) ? new UnityEngine.Vector3 { x = i, y = -2.5f, z = 4 } :
         Wrap(type);
 
     static object Read(IntPtr native, Type type) =>
@@ -154,5 +167,6 @@ static unsafe class Game
         type == typeof(int) ? *(int*)native :
         type == typeof(bool) ? *(bool*)native :
         type == typeof(UnityEngine.Vector2) ? *(UnityEngine.Vector2*)native :
+        type == typeof(UnityEngine.Vector3) ? *(UnityEngine.Vector3*)native :
         throw new NotSupportedException(type.Name);
 }
