@@ -44,3 +44,19 @@ unsafe
     new Il2Cpp.Pea().HitZombie(zombie);
     Console.WriteLine($"Pea.HitZombie -> zombie Vy {zombie.Vy}");
 }
+
+unsafe
+{
+    // The Flash runtime: the game's GetRandomIdleSequence picks one of the static idle sequences,
+    // which the mod sets through the proxy first.
+    var flowerClass = Il2CppClassPointerStore<Il2CppFlashTools.Examples.PurpleFlowerLogic>.NativeClassPtr;
+    var idle = new[] { "idle_sway", "idle_blink" };
+    var sequences = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(
+        GameAssembly.NewArray(IL2CPP.ManagedStringToIl2Cpp(idle[0]), IL2CPP.ManagedStringToIl2Cpp(idle[1])));
+    Il2CppFlashTools.Examples.PurpleFlowerLogic._idleSequences = sequences;
+    GameAssembly.Attach(IL2CPP.GetIl2CppMethodByToken(flowerClass, 100666597),
+        (_, _) => IL2CPP.ManagedStringToIl2Cpp(Il2CppFlashTools.Examples.PurpleFlowerLogic._idleSequences[Random.Shared.Next(2)]));
+    var flower = new Il2CppFlashTools.Examples.PurpleFlowerLogic(IL2CPP.il2cpp_object_new(flowerClass));
+    var controller = new Il2CppFTRuntime.SwfClipController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppFTRuntime.SwfClipController>.NativeClassPtr));
+    Console.WriteLine($"PurpleFlowerLogic.GetRandomIdleSequence -> {flower.GetRandomIdleSequence(controller)}");
+}

@@ -175,6 +175,40 @@ public static unsafe class GameAssembly
     /// <summary>The proxies hand a static reference field the object pointer itself.</summary>
     internal static void StaticSet(IntPtr field, void* value) => SetStatic(field, (IntPtr)value);
 
+    /// <summary>The type handle of a class, and back: one each.</summary>
+    internal static IntPtr ClassType(IntPtr klass)
+    {
+        lock (Gate) return ClassOf(klass).Type;
+    }
+
+    internal static IntPtr TypeClass(IntPtr type)
+    {
+        lock (Gate)
+            return ClassesByType.TryGetValue(type, out var klass) ? klass : throw new InvalidOperationException("no native type at 0x" + type.ToString("x"));
+    }
+
+    /// <summary>A generic class closed over its type arguments: one class per argument list.</summary>
+    internal static IntPtr CloseGeneric(IntPtr genericClass, IntPtr[] argumentClasses)
+    {
+        lock (Gate)
+        {
+            var names = new List<string>();
+            foreach (var argument in argumentClasses) names.Add(ClassOf(argument).Name);
+            return ClassNamed(ClassOf(genericClass).Name + "[" + string.Join(",", names) + "]");
+        }
+    }
+
+    /// <summary>A System.Type object: its type handle is its one field.</summary>
+    internal static IntPtr NewTypeObject(IntPtr type)
+    {
+        var obj = Allocate(HeaderSize + IntPtr.Size);
+        *(IntPtr*)obj = GetClass("mscorlib.dll", "System", "RuntimeType");
+        *(IntPtr*)(obj + HeaderSize) = type;
+        return obj;
+    }
+
+    internal static IntPtr TypeObjectHandle(IntPtr typeObject) => *(IntPtr*)(typeObject + HeaderSize);
+
     internal static IntPtr NewString(string s)
     {
         if (s == null) return IntPtr.Zero;

@@ -64,6 +64,10 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_runtime_class_init(IntPtr klass) => GameAssembly.ClassInit(klass);
 
+        public static IntPtr il2cpp_class_get_type(IntPtr klass) => GameAssembly.ClassType(klass);
+
+        public static IntPtr il2cpp_class_from_type(IntPtr type) => GameAssembly.TypeClass(type);
+
         public static IntPtr il2cpp_object_new(IntPtr klass) => GameAssembly.NewObject(klass);
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc) =>

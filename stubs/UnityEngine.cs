@@ -60,6 +60,16 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
     }
 
+    public class ScriptableObject : Il2CppSystem.Object
+    {
+        public ScriptableObject(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class PropertyAttribute : Il2CppSystem.Object
+    {
+        public PropertyAttribute(IntPtr pointer) : base(pointer) { }
+    }
+
     public struct Vector2
     {
         public float x, y;

@@ -88,14 +88,15 @@ static unsafe class Game
     {
         var calls = new List<(string Name, IntPtr Self, IntPtr[] Args)>();
         var result = GameAssembly.Box(true);
-        var arity = 0;
+        var text = IL2CPP.ManagedStringToIl2Cpp("native text");
+        MethodInfo invoked = null;
         foreach (var handle in type.GetFields(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_")))
         {
             var name = handle.Name;
             GameAssembly.Attach((IntPtr)handle.GetValue(null), (self, args) =>
             {
-                calls.Add((name, self, Enumerable.Range(0, arity).Select(i => ((IntPtr*)args)[i]).ToArray()));
-                return result;
+                calls.Add((name, self, Enumerable.Range(0, invoked?.GetParameters().Length ?? 0).Select(i => ((IntPtr*)args)[i]).ToArray()));
+                return invoked?.ReturnType == typeof(string) ? text : result;
             });
         }
 
@@ -107,17 +108,20 @@ static unsafe class Game
         {
             calls.Clear();
             var args = method.GetParameters().Select(p => p.ParameterType == typeof(string) ? "text " + p.Name : Wrap(p.ParameterType)).ToArray();
-            arity = args.Length;
+            invoked = method;
             var returned = method.Invoke(proxy, args);
 
             var call = Assert.Single(calls);
             Assert.StartsWith("NativeMethodInfoPtr_" + method.Name + "_", call.Name);
+            Assert.All(method.GetParameters(), p => Assert.Contains("_" + p.ParameterType.Name.Replace('`', '_') + "_", call.Name));
             Assert.Equal(proxy.Pointer, call.Self);
             Assert.Equal(args.Select(a => a is string s ? s : (object)((Il2CppObjectBase)a).Pointer),
                 call.Args.Select((a, i) => args[i] is string ? IL2CPP.Il2CppStringToManaged(a) : (object)a));
             if (method.ReturnType == typeof(bool)) Assert.True((bool)returned);
+            else if (method.ReturnType == typeof(string)) Assert.Equal("native text", returned);
             else if (method.ReturnType != typeof(void)) Assert.Equal(result, ((Il2CppObjectBase)returned).Pointer);
         }
+        invoked = null;
     }
 
     static IntPtr Class(Type type) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
@@ -158,6 +162,7 @@ static unsafe class Game
         type == typeof(float) ? 1.5f + i :
         type == typeof(int) ? 7 + i :
         type == typeof(bool) ? true :
+        type == typeof(string) ? "text " + i :
         type == typeof(UnityEngine.Vector2) ? new UnityEngine.Vector2 { x = i, y = -2.5f } :
         type == typeof(UnityEngine.Vector3) ? new UnityEngine.Vector3 { x = i, y = -2.5f, z = 4 } :
         Wrap(type);
@@ -166,6 +171,7 @@ static unsafe class Game
         type == typeof(float) ? *(float*)native :
         type == typeof(int) ? *(int*)native :
         type == typeof(bool) ? *(bool*)native :
+        type == typeof(string) ? IL2CPP.Il2CppStringToManaged(*(IntPtr*)native) :
         type == typeof(UnityEngine.Vector2) ? *(UnityEngine.Vector2*)native :
         type == typeof(UnityEngine.Vector3) ? *(UnityEngine.Vector3*)native :
         throw new NotSupportedException(type.Name);

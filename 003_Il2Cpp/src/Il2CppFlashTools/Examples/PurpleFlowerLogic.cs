@@ -4,9 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppFlashTools.Examples
