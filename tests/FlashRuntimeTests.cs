@@ -118,8 +118,7 @@ public unsafe class FlashRuntimeTests
     {
         Game.BehavioursReachTheirOwnNativeMethods(typeof(PurpleFlowerLogic));
         var coroutine = (PurpleFlowerLogic._StartCoro_d__4)Game.Wrap(typeof(PurpleFlowerLogic._StartCoro_d__4));
-        Game.StepCoroutine<PurpleFlowerLogic._StartCoro_d__4>(coroutine, Game.Method<PurpleFlowerLogic._StartCoro_d__4>(100666601), Game.Method<PurpleFlowerLogic._StartCoro_d__4>(100666602),
-            Game.Method<PurpleFlowerLogic._StartCoro_d__4>(100666603), Game.Method<PurpleFlowerLogic._StartCoro_d__4>(100666604), Game.Method<PurpleFlowerLogic._StartCoro_d__4>(100666605));
+        Game.StepCoroutineByToken<PurpleFlowerLogic._StartCoro_d__4>(coroutine, 100666601);
         Game.FieldsReadAndWriteTheNativeObject(coroutine);
     }
 }

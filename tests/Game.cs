@@ -23,8 +23,12 @@ static unsafe class Game
     public static IntPtr Field<T>(IntPtr obj, string name) => obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Class<T>(), name));
 
     /// <summary>Steps a coroutine proxy of class T through its five native methods (given in the
-    /// order Dispose, MoveNext, generic Current, Reset, Current). The game's part keeps the state
+    /// order Dispose, MoveNext, generic Current, Reset, Current, or by the first of their five
+    /// consecutive tokens). The game's part keeps the state
     /// in the native fields "&lt;&gt;1__state" and "&lt;&gt;2__current", which the proxy reads and writes.</summary>
+    public static void StepCoroutineByToken<T>(object coroutine, long disposeToken) =>
+        StepCoroutine<T>(coroutine, Enumerable.Range(0, 5).Select(i => Method<T>(disposeToken + i)).ToArray());
+
     public static void StepCoroutine<T>(dynamic coroutine, params IntPtr[] methods)
     {
         var calls = new List<string>();

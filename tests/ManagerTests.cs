@@ -41,8 +41,7 @@ public unsafe class ManagerTests
         Game.BehavioursReachTheirOwnNativeMethods(typeof(AudioManager));
         Game.FieldsReadAndWriteTheNativeObject((AudioManager)Game.Wrap(typeof(AudioManager)));
         var coroutine = (AudioManager._PlaySoundCoroutine_d__6)Game.Wrap(typeof(AudioManager._PlaySoundCoroutine_d__6));
-        Game.StepCoroutine<AudioManager._PlaySoundCoroutine_d__6>(coroutine, Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100663535), Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100663536),
-            Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100663537), Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100663538), Game.Method<AudioManager._PlaySoundCoroutine_d__6>(100663539));
+        Game.StepCoroutineByToken<AudioManager._PlaySoundCoroutine_d__6>(coroutine, 100663535);
         Game.FieldsReadAndWriteTheNativeObject(coroutine);
     }
 
@@ -52,8 +51,7 @@ public unsafe class ManagerTests
         Game.BehavioursReachTheirOwnNativeMethods(typeof(IZEMgr));
         Game.FieldsReadAndWriteTheNativeObject((IZEMgr)Game.Wrap(typeof(IZEMgr)));
         var coroutine = (IZEMgr._MoveCard_d__14)Game.Wrap(typeof(IZEMgr._MoveCard_d__14));
-        Game.StepCoroutine<IZEMgr._MoveCard_d__14>(coroutine, Game.Method<IZEMgr._MoveCard_d__14>(100663410), Game.Method<IZEMgr._MoveCard_d__14>(100663411),
-            Game.Method<IZEMgr._MoveCard_d__14>(100663412), Game.Method<IZEMgr._MoveCard_d__14>(100663413), Game.Method<IZEMgr._MoveCard_d__14>(100663414));
+        Game.StepCoroutineByToken<IZEMgr._MoveCard_d__14>(coroutine, 100663410);
         Game.FieldsReadAndWriteTheNativeObject(coroutine);
     }
 
@@ -63,8 +61,7 @@ public unsafe class ManagerTests
         Game.BehavioursReachTheirOwnNativeMethods(typeof(IZEBrains));
         Game.FieldsReadAndWriteTheNativeObject((IZEBrains)Game.Wrap(typeof(IZEBrains)));
         var coroutine = (IZEBrains._FlashObject_d__10)Game.Wrap(typeof(IZEBrains._FlashObject_d__10));
-        Game.StepCoroutine<IZEBrains._FlashObject_d__10>(coroutine, Game.Method<IZEBrains._FlashObject_d__10>(100664247), Game.Method<IZEBrains._FlashObject_d__10>(100664248),
-            Game.Method<IZEBrains._FlashObject_d__10>(100664249), Game.Method<IZEBrains._FlashObject_d__10>(100664250), Game.Method<IZEBrains._FlashObject_d__10>(100664251));
+        Game.StepCoroutineByToken<IZEBrains._FlashObject_d__10>(coroutine, 100664247);
         Game.FieldsReadAndWriteTheNativeObject(coroutine);
     }
 

@@ -21,8 +21,7 @@ public class PlantAndZombieTests
     public void SquashtangsMoveObjectCoroutineStepsThroughItsNativeMethodsAndFields()
     {
         var coroutine = (Squashtang._MoveObject_d__13)Game.Wrap(typeof(Squashtang._MoveObject_d__13));
-        Game.StepCoroutine<Squashtang._MoveObject_d__13>(coroutine, Game.Method<Squashtang._MoveObject_d__13>(100664361), Game.Method<Squashtang._MoveObject_d__13>(100664362),
-            Game.Method<Squashtang._MoveObject_d__13>(100664363), Game.Method<Squashtang._MoveObject_d__13>(100664364), Game.Method<Squashtang._MoveObject_d__13>(100664365));
+        Game.StepCoroutineByToken<Squashtang._MoveObject_d__13>(coroutine, 100664361);
         Game.FieldsReadAndWriteTheNativeObject(coroutine);
     }
 }

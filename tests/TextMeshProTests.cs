@@ -12,9 +12,7 @@ public unsafe class TextMeshProTests
     public void MouseDragOutsideRectStepsThroughItsNativeMethodsAndFields()
     {
         var coroutine = new TMP_InputField._MouseDragOutsideRect_d__294(Game.New<TMP_InputField._MouseDragOutsideRect_d__294>());
-        Game.StepCoroutine<TMP_InputField._MouseDragOutsideRect_d__294>(coroutine, Game.Method<TMP_InputField._MouseDragOutsideRect_d__294>(100664189),
-            Game.Method<TMP_InputField._MouseDragOutsideRect_d__294>(100664190), Game.Method<TMP_InputField._MouseDragOutsideRect_d__294>(100664191),
-            Game.Method<TMP_InputField._MouseDragOutsideRect_d__294>(100664192), Game.Method<TMP_InputField._MouseDragOutsideRect_d__294>(100664193));
+        Game.StepCoroutineByToken<TMP_InputField._MouseDragOutsideRect_d__294>(coroutine, 100664189);
 
         var field = new TMP_InputField(Game.New<TMP_InputField>());
         var eventData = new PointerEventData(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData")));
