@@ -95,17 +95,11 @@ namespace Il2CppInterop.Runtime
 
         public static string Il2CppStringToManaged(IntPtr il2CppString) => GameAssembly.ReadString(il2CppString);
 
-        /// <summary>A pointer to a value (a field, or a boxed result) read as T: value types are
-        /// copied out, strings and objects wrapped.</summary>
+        /// <summary>A returned pointer read as T: a value type is copied out of its box, an object
+        /// is wrapped. The proxies call it only for boxed results, never for field pointers.</summary>
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
-            if (isFieldPointer && !typeof(T).IsValueType) objectPointer = *(IntPtr*)objectPointer;
-            if (typeof(T).IsValueType)
-            {
-                if (!isFieldPointer && valueTypeWouldBeBoxed) objectPointer = il2cpp_object_unbox(objectPointer);
-                return Unsafe.Read<T>((void*)objectPointer);
-            }
-            if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
+            if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)il2cpp_object_unbox(objectPointer));
             return objectPointer == IntPtr.Zero ? default : (T)Runtime.Il2CppObjectPool.GetObject(typeof(T), objectPointer);
         }
     }
@@ -178,7 +172,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         {
             if (pointer == IntPtr.Zero) return null;
-            if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
             var array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
             return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
         }
