@@ -74,13 +74,22 @@ public unsafe class FlashRuntimeTests
         Game.BehavioursReachTheirOwnNativeMethods(typeof(SwfSettings));
         var settings = new SwfSettings();
         var native = (byte*)Game.Field<SwfSettings>(settings.Pointer, "Settings");
-        *native = 0x5A;
+        *(int*)(native + 4) = 2;
+        *(float*)(native + 8) = 100f;
+        native[13] = 1;
+        *(int*)(native + 20) = 2;
 
         var data = settings.Settings;
-        Assert.Equal(0x5A, *(byte*)&data);
-        *(byte*)&data = 0x3C;
+        Assert.Equal((2, 100f, false, true, SwfSettingsData.AtlasFormat.AutomaticTruecolor),
+            (data.AtlasPadding, data.PixelsPerUnit, data.BitmapTrimming, data.GenerateMipMaps, data.AtlasTextureFormat));
+        data.MaxAtlasSize = 2048;
+        data.AtlasTextureFilter = SwfSettingsData.AtlasFilter.Trilinear;
         settings.Settings = data;
-        Assert.Equal(0x3C, *native);
+        Assert.Equal((2048, 2), (*(int*)native, *(int*)(native + 16)));
+
+        var copy = new SwfSettings();
+        copy.Settings = settings.Settings;
+        Assert.Equal(new ReadOnlySpan<byte>(native, 24), new ReadOnlySpan<byte>((byte*)Game.Field<SwfSettings>(copy.Pointer, "Settings"), 24));
     }
 
     [Fact]
