@@ -53,7 +53,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => GameAssembly.GetField(clazz, fieldName);
 
-        /// <summary>Takes the int tokens of the 001/002/004 proxies and the uint ones of 003.</summary>
+        /// <summary>Takes the int tokens of the Burst, VisualScripting and TMPro proxies and the uint ones of Il2Cpp.</summary>
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) =>
             GameAssembly.GetMethod(clazz, "token " + token);
 
