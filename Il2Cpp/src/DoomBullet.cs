@@ -42,14 +42,14 @@ namespace Il2Cpp
             // Only a guard: this throws if the wrapper has no native object, before anything is
             // sent.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // The override is picked from the native object's real type, so a subclass instance
             // runs its own version.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            // A native exception comes back through the response pointer and is rethrown here as a
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            // A native exception comes back through exc and is rethrown here as a
             // managed one.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -57,13 +57,13 @@ namespace Il2Cpp
         public unsafe override void HitZombie(global::Il2Cpp.Zombie zombie)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // One slot for the single argument. A null zombie is sent as a null pointer rather
             // than rejected.
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -71,22 +71,22 @@ namespace Il2Cpp
         public unsafe override void HitLand()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe DoomBullet() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DoomBullet>.NativeClassPtr))
         {
-                IntPtr ___response_ptr = default(IntPtr);
+                IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // Called directly with no virtual lookup, because a constructor has no override to
             // select.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -71,22 +71,22 @@ namespace Il2Cpp
         {
             // Throws before anything is sent if this wrapper has no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         public unsafe override void SetPenetrationTime()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // The native object's real type decides which SetPenetrationTime runs, so a subclass
             // override replaces this one.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(5594)]
@@ -94,15 +94,15 @@ namespace Il2Cpp
         public unsafe override void HitZombie(global::Il2Cpp.Zombie zombie)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // The zombie pointer fills the only argument slot. A null zombie is passed through as
             // a null pointer.
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
             // A native exception is rethrown here as a managed one, so it must stay directly after
             // the invoke.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(2)]
@@ -110,10 +110,10 @@ namespace Il2Cpp
         public unsafe override void HitLand()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -121,12 +121,12 @@ namespace Il2Cpp
         public unsafe override void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // Dispatched virtually like the other overrides, so a subclass's Update runs in its
             // place.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(1)]
@@ -134,24 +134,24 @@ namespace Il2Cpp
         public unsafe void DamageZombies()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___response_ptr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // Invoked straight on the method pointer with no virtual lookup, so this exact native
             // method always runs, whatever the object's subclass.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamageZombies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamageZombies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 14074, XrefRangeEnd = 14075, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe EletricPeaBullet() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EletricPeaBullet>.NativeClassPtr))
         {
-                IntPtr ___response_ptr = default(IntPtr);
+                IntPtr exc = default(IntPtr);
             IntPtr* ___args = null;
             // Direct call, because a constructor has no override; any failure is raised by the
             // next line.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___response_ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___response_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

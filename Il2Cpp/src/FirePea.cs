@@ -30,10 +30,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FirePea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FirePea>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* parameters = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(FirePea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(FirePea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public FirePea(IntPtr pointer) : base(pointer)

@@ -21,11 +21,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 14216, XrefRangeEnd = 14226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void HitLand()
         {
-            IntPtr num;
+            IntPtr exc;
             // The slot is resolved on the live native object, so a further native override runs
-            // instead of this class's own body. A native exception comes back in num.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, GarlicMelonBullet.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            // instead of this class's own body. A native exception comes back in exc.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, GarlicMelonBullet.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -36,9 +36,9 @@ namespace Il2Cpp
             // as a null pointer, not rejected.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, GarlicMelonBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, GarlicMelonBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -49,9 +49,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GarlicMelonBullet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GarlicMelonBullet>.NativeClassPtr))
 		{
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(GarlicMelonBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(GarlicMelonBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -143,27 +143,27 @@ public class IZEBrains : MonoBehaviour
   [CallerCount(0)]
   public unsafe void Awake()
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20333, XrefRangeEnd = 20348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   [CallerCount(0)]
   public unsafe void Start()
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20348, XrefRangeEnd = 20357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   [CallerCount(0)]
   public unsafe void Update()
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -174,9 +174,9 @@ public class IZEBrains : MonoBehaviour
   [CallerCount(1)]
   public unsafe void ClearAll()
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_ClearAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_ClearAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -186,9 +186,9 @@ public class IZEBrains : MonoBehaviour
   [CallerCount(1)]
   public unsafe void FlashOnce()
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20448, XrefRangeEnd = 20453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -196,14 +196,14 @@ public class IZEBrains : MonoBehaviour
   public unsafe Il2CppSystem.Collections.IEnumerator FlashObject(Material mt)
   {
     nint num = IL2CPP.Il2CppObjectBaseToPtr(mt);
-    nint num2;
+    nint exc;
     // The single Material argument is passed as a pointer to a local holding its native address,
     // which is the argument array shape il2cpp_runtime_invoke expects; a null mt is sent as a zero
     // pointer rather than rejected.
-    nint num3 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashObject_Private_IEnumerator_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&num, out num2);
+    nint num3 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashObject_Private_IEnumerator_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&num, out exc);
     // The managed exception is raised only after the call returns, so a fault inside the game's
     // coroutine body surfaces here and the return value is never wrapped.
-    Il2CppException.RaiseExceptionIfNecessary(num2);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     nint num4 = num3;
     Il2CppSystem.Collections.IEnumerator result;
     // A zero native result maps to null rather than to a wrapper around an empty pointer, so
@@ -226,9 +226,9 @@ public class IZEBrains : MonoBehaviour
   public unsafe IZEBrains()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IZEBrains>.NativeClassPtr))
   {
-    nint num;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    nint exc;
+    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -372,9 +372,9 @@ public class IZEBrains : MonoBehaviour
     [CallerCount(0)]
     public unsafe bool MoveNext()
     {
-      nint num;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      nint exc;
+      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
       // MoveNext comes back from the runtime as a boxed bool, so the result is unboxed and read in
       // place rather than cast; a null return here would fault instead of yielding false.
       return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
@@ -390,9 +390,9 @@ public class IZEBrains : MonoBehaviour
       [CallerCount(5)]
       get
       {
-        nint num;
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc;
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint num3 = num2;
         Il2CppSystem.Object result;
         if (num2 == (nint)0)
@@ -413,9 +413,9 @@ public class IZEBrains : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20322, XrefRangeEnd = 20327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void System_Collections_IEnumerator_Reset()
     {
-      nint num;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      nint exc;
+      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -424,9 +424,9 @@ public class IZEBrains : MonoBehaviour
       [CallerCount(5)]
       get
       {
-        nint num;
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc;
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint num3 = num2;
         Il2CppSystem.Object result;
         if (num2 == (nint)0)
@@ -451,9 +451,9 @@ public class IZEBrains : MonoBehaviour
     [CallerCount(5594)]
     public unsafe void System_IDisposable_Dispose()
     {
-      nint num;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      nint exc;
+      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public _FlashObject_d__10(IntPtr pointer) : base(pointer)

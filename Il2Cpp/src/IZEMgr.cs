@@ -93,8 +93,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		nint* intPtr_4 = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(T)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_4, out var ___exception_2);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_2);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_4, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -107,8 +107,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(T),
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_5, out var ___exception_3);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_3);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_5, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -120,8 +120,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		nint* intPtr_6 = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(card)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCardToBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_6, out var ___exception_4);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_4);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCardToBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_6, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
@@ -133,8 +133,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		nint* intPtr_7 = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(card)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_7, out var ___exception_5);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_5);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_7, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
@@ -146,8 +146,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		};
 		// The enumerator returned here is created by the game's own code; iterating it drives the
 		// card move frame by frame, and calling this alone does not move the card.
-		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_8, out var ___exception_6);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_6);
+		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_8, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the runtime is mapped to null rather than wrapped, so callers must
 		// check for null before handing the enumerator to a coroutine runner.
 		return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
@@ -157,8 +157,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 7607, XrefRangeEnd = 7622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe IZEMgr() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IZEMgr>.NativeClassPtr))
 	{
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_7);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_7);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -331,16 +331,16 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 969, RefRangeEnd = 6563, XrefRangeStart = 969, XrefRangeEnd = 6563, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_7);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_7);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 7375, XrefRangeEnd = 7386, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe bool MoveNext()
 		{
-			var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_8);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_8);
+			var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// MoveNext returns a boxed bool from the runtime, so the result is unboxed and read in
 			// place; a true value means the card move has another step to run, false means the
 			// move has finished.
@@ -353,8 +353,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 			[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 6574, RefRangeEnd = 6579, XrefRangeStart = 6574, XrefRangeEnd = 6579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_9);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_9);
+				var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return gPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(gPtr) : null;
 			}
 		}
@@ -363,8 +363,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 7386, XrefRangeEnd = 7391, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_10);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_10);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_get_Current
@@ -373,8 +373,8 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 			[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 6574, RefRangeEnd = 6579, XrefRangeStart = 6574, XrefRangeEnd = 6579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_11);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_11);
+				var gPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return gPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(gPtr) : null;
 			}
 		}

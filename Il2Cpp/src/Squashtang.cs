@@ -109,13 +109,13 @@ namespace Il2Cpp
 			// Throws if this wrapper has no native object behind it, before any native call is
 			// attempted.
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
 			// A method without parameters passes a null argument array; any native exception comes
 			// back through the out pointer and is rethrown as a managed exception on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_CreateParticle_Private_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_CreateParticle_Private_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -123,12 +123,12 @@ namespace Il2Cpp
 		public override unsafe void Awake()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
 			// Resolves the override on the runtime type of the native object first, so a native
 			// subclass's version runs rather than this class's base slot.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Squashtang.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Squashtang.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -136,12 +136,12 @@ namespace Il2Cpp
 		public override unsafe void FixedUpdate()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
 			// Same virtual dispatch as Awake: the most derived native override is looked up before
 			// invoking.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Squashtang.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Squashtang.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -149,10 +149,10 @@ namespace Il2Cpp
 		public unsafe void StartGrab()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_StartGrab_Private_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_StartGrab_Private_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -160,10 +160,10 @@ namespace Il2Cpp
 		public unsafe void Grab()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_Grab_Private_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_Grab_Private_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -171,10 +171,10 @@ namespace Il2Cpp
 		public unsafe void CrashZombie()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_CrashZombie_Private_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_CrashZombie_Private_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -182,10 +182,10 @@ namespace Il2Cpp
 		public unsafe void SetLayer()
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_SetLayer_Private_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_SetLayer_Private_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -193,26 +193,26 @@ namespace Il2Cpp
 		public unsafe void SetParticleLayer(UnityEngine.GameObject particle)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			// One argument slot on the stack holds the native pointer of the particle; a null
 			// particle is passed as a zero pointer and left to the native method to handle.
 			IntPtr* item = stackalloc IntPtr[1];
 			*item = IL2CPP.Il2CppObjectBaseToPtr(particle);
 			void** ptr = (void**)item;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_SetParticleLayer_Private_Void_GameObject_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_SetParticleLayer_Private_Void_GameObject_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe bool AbleToAttack(Zombie zombie)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			IntPtr* item = stackalloc IntPtr[1];
 			*item = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 			void** ptr = (void**)item;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_AbleToAttack_Private_Boolean_Zombie_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr_AbleToAttack_Private_Boolean_Zombie_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed boolean, which is unboxed and read directly; a zero
 			// return with no exception would fault here.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -223,10 +223,10 @@ namespace Il2Cpp
 		public unsafe Squashtang() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Squashtang>.NativeClassPtr))
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Squashtang.NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -442,10 +442,10 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::System.IntPtr intPtr;
+					global::System.IntPtr exc;
 					void** vals = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)vals, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)vals, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
@@ -455,10 +455,10 @@ namespace Il2Cpp
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr intPtr;
+				global::System.IntPtr exc;
 				void** ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -468,10 +468,10 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::System.IntPtr intPtr;
+					global::System.IntPtr exc;
 					void** vals = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)vals, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)vals, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
@@ -481,10 +481,10 @@ namespace Il2Cpp
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr intPtr;
+				global::System.IntPtr exc;
 				void** ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -492,10 +492,10 @@ namespace Il2Cpp
 			public unsafe bool MoveNext()
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr intPtr;
+				global::System.IntPtr exc;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed boolean result is unboxed before returning.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}

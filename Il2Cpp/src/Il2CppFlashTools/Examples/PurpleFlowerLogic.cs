@@ -85,12 +85,12 @@ namespace Il2CppFlashTools.Examples
             // Throws straight away if this wrapper no longer points at a native object, before any
             // native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value;
+            IntPtr exc;
             // The native exception comes back through the out parameter rather than being thrown;
             // the next line turns it into a managed exception, so that check must stay straight
             // after the invoke.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -98,13 +98,13 @@ namespace Il2CppFlashTools.Examples
 		public unsafe Il2CppSystem.Collections.IEnumerator StartCoro(Il2CppFTRuntime.SwfClipController ctrl)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			// One-slot argument array on the stack holding the native pointer of the controller; a
 			// null controller is passed on as a zero pointer rather than rejected here.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(ctrl);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_StartCoro_Private_IEnumerator_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_StartCoro_Private_IEnumerator_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.IEnumerator enumerator;
 			if (intPtr2 == (IntPtr)0)
@@ -123,11 +123,11 @@ namespace Il2CppFlashTools.Examples
 		public unsafe string GetRandomIdleSequence(Il2CppFTRuntime.SwfClipController ctrl)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(ctrl);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_GetRandomIdleSequence_Private_String_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_GetRandomIdleSequence_Private_String_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 
@@ -135,9 +135,9 @@ namespace Il2CppFlashTools.Examples
         [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe PurpleFlowerLogic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PurpleFlowerLogic>.NativeClassPtr))
         {
-            IntPtr value;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr exc;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [ObfuscatedName("FlashTools.Examples.PurpleFlowerLogic+<StartCoro>d__4")]
@@ -169,9 +169,9 @@ namespace Il2CppFlashTools.Examples
 			public unsafe void System_IDisposable_Dispose()
             {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
             [CallerCount(0)]
@@ -179,9 +179,9 @@ namespace Il2CppFlashTools.Examples
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr value;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the bool boxed, so it is unboxed here; true means the
                 // routine yielded again and Current holds the new value, false means it has
                 // finished.
@@ -199,9 +199,9 @@ namespace Il2CppFlashTools.Examples
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr value;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-                    Il2CppException.RaiseExceptionIfNecessary(value);
+                    IntPtr exc;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object @object;
                     if (intPtr2 == (IntPtr)0)
@@ -221,9 +221,9 @@ namespace Il2CppFlashTools.Examples
 			public unsafe void System_Collections_IEnumerator_Reset()
             {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -233,9 +233,9 @@ namespace Il2CppFlashTools.Examples
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr value;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-                    Il2CppException.RaiseExceptionIfNecessary(value);
+                    IntPtr exc;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object @object;
                     if (intPtr2 == (IntPtr)0)
