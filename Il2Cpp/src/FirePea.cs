@@ -32,7 +32,7 @@ namespace Il2Cpp
         {
             IntPtr exc;
             IntPtr* parameters = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(FirePea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+            IL2CPP.il2cpp_runtime_invoke(FirePea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

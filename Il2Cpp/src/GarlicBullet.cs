@@ -33,7 +33,7 @@ namespace Il2Cpp
             // One slot per native parameter; the zombie is passed as a raw object pointer.
             IntPtr* parameters = stackalloc IntPtr[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GarlicBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GarlicBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -47,7 +47,7 @@ namespace Il2Cpp
         {
             IntPtr exc;
             IntPtr* parameters = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(GarlicBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+            IL2CPP.il2cpp_runtime_invoke(GarlicBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

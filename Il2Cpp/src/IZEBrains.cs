@@ -144,7 +144,7 @@ public class IZEBrains : MonoBehaviour
   public unsafe void Awake()
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -153,7 +153,7 @@ public class IZEBrains : MonoBehaviour
   public unsafe void Start()
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -162,7 +162,7 @@ public class IZEBrains : MonoBehaviour
   public unsafe void Update()
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -175,7 +175,7 @@ public class IZEBrains : MonoBehaviour
   public unsafe void ClearAll()
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_ClearAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_ClearAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -187,7 +187,7 @@ public class IZEBrains : MonoBehaviour
   public unsafe void FlashOnce()
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -227,7 +227,7 @@ public class IZEBrains : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IZEBrains>.NativeClassPtr))
   {
     nint exc;
-    nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -414,7 +414,7 @@ public class IZEBrains : MonoBehaviour
     public unsafe void System_Collections_IEnumerator_Reset()
     {
       nint exc;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -452,7 +452,7 @@ public class IZEBrains : MonoBehaviour
     public unsafe void System_IDisposable_Dispose()
     {
       nint exc;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

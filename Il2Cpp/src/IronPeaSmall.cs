@@ -23,7 +23,7 @@ public class IronPeaSmall : Bullet
         void** __args_local = null;
         // Runs the native constructor on the object allocated by the chained call. A native
         // exception comes back through the out value.
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out __exception_local);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out __exception_local);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 

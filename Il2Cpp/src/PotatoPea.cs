@@ -27,7 +27,7 @@ public class PotatoPea : Bullet
         IntPtr __exc = default;
         // Looked up as a virtual method on the live object, so a native override in a subclass
         // runs instead of this class's version.
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         // A native exception comes back in __exc and is rethrown here as a managed exception;
         // skipping this would hide the failure.
         Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -41,7 +41,7 @@ public class PotatoPea : Bullet
         // The method takes no parameters, so a null argument array is passed.
         void** __args = null;
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
     
@@ -51,7 +51,7 @@ public class PotatoPea : Bullet
     {
         void** __args = null;
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

@@ -26,7 +26,7 @@ public class PuffBlack : Bullet
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr __exc = default;
         // Resolved on the instance each call, so a native subclass override takes effect.
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         // Rethrows any native exception captured in __exc; omitting it drops game errors silently.
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
@@ -39,7 +39,7 @@ public class PuffBlack : Bullet
         // No parameters, so the argument array stays null.
         void** __args = null;
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
     
@@ -49,7 +49,7 @@ public class PuffBlack : Bullet
     {
         void** __args = null;
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

@@ -25,7 +25,7 @@ public class PuffLove : Bullet
         IntPtr __exc = default;
         // Virtual dispatch on the instance, so a native override replaces this type's hit
         // behaviour.
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         // Native exceptions are rethrown here; without this the caller would not see a failed hit.
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
@@ -38,7 +38,7 @@ public class PuffLove : Bullet
         void** __args = null;
         IntPtr __exc = default;
         // Dispatched virtually like HitZombie, so a subclass override wins.
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -54,7 +54,7 @@ public class PuffLove : Bullet
         void** __args = null;
         IntPtr __exc = default;
         // Called with no arguments; whatever it targets comes from the native object's own state.
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -66,7 +66,7 @@ public class PuffLove : Bullet
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetMindControl_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetMindControl_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         // A failed attempt that throws natively is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
@@ -77,7 +77,7 @@ public class PuffLove : Bullet
     {
         void** __args = null;
         IntPtr __exc = default;
-        IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

@@ -41,7 +41,7 @@ namespace Il2CppFTRuntime.Internal
         {
             System.IntPtr exc;
             void** __args = null;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             // Turns a native exception raised inside the constructor into a managed one; without
             // it a failed construction would go unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ namespace Il2CppFTRuntime.Internal
             System.IntPtr exc;
             void** __args = null;
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) ;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -85,7 +85,7 @@ namespace Il2CppFTRuntime.Internal
             void** __args = stackalloc void*[1];
             *__args = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(list);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) ;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_List_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_List_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -97,7 +97,7 @@ namespace Il2CppFTRuntime.Internal
             void** __args = stackalloc void*[1];
             *__args = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(list);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) ;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_SwfList_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfAssocList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_SwfList_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -345,7 +345,7 @@ namespace Il2CppFTRuntime.Internal
         {
             System.IntPtr exc;
             void** __args = null;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfSortingLayerAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SwfSortingLayerAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -93,7 +93,7 @@ public class SwfList<T> : Il2CppSystem.Object
 	public unsafe SwfList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SwfList<T>>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is rethrown here as a managed one, so callers see failures from the
 		// native constructor as ordinary exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -129,7 +129,7 @@ public class SwfList<T> : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -171,7 +171,7 @@ public class SwfList<T> : Il2CppSystem.Object
 		// list.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(list);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -183,7 +183,7 @@ public class SwfList<T> : Il2CppSystem.Object
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(list);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_SwfList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_AssignTo_Public_Void_SwfList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -89,7 +89,7 @@ namespace Il2CppFlashTools.Examples
             // The native exception comes back through the out parameter rather than being thrown;
             // the next line turns it into a managed exception, so that check must stay straight
             // after the invoke.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +136,7 @@ namespace Il2CppFlashTools.Examples
         public unsafe PurpleFlowerLogic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PurpleFlowerLogic>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -170,7 +170,7 @@ namespace Il2CppFlashTools.Examples
             {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -222,7 +222,7 @@ namespace Il2CppFlashTools.Examples
             {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
