@@ -204,7 +204,6 @@ public class IZEBrains : MonoBehaviour
     // The managed exception is raised only after the call returns, so a fault inside the game's
     // coroutine body surfaces here and the return value is never wrapped.
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    nint num4 = num3;
     Il2CppSystem.Collections.IEnumerator result;
     // A zero native result maps to null rather than to a wrapper around an empty pointer, so
     // callers must check before starting the enumerator.
@@ -215,7 +214,7 @@ public class IZEBrains : MonoBehaviour
     }
     else
     {
-      Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num4);
+      Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3);
       result = enumerator;
     }
     return result;
@@ -393,7 +392,6 @@ public class IZEBrains : MonoBehaviour
         nint exc;
         nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint num3 = num2;
         Il2CppSystem.Object result;
         if (num2 == (nint)0)
         {
@@ -402,7 +400,7 @@ public class IZEBrains : MonoBehaviour
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
+          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
           result = @object;
         }
         return result;
@@ -427,7 +425,6 @@ public class IZEBrains : MonoBehaviour
         nint exc;
         nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint num3 = num2;
         Il2CppSystem.Object result;
         if (num2 == (nint)0)
         {
@@ -436,7 +433,7 @@ public class IZEBrains : MonoBehaviour
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
+          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
           result = @object;
         }
         return result;

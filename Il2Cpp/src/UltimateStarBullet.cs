@@ -64,10 +64,9 @@ public class UltimateStarBullet : StarBullet
         // The native return value is an object pointer, or zero when there is no zombie.
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UltimateStarBullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var ___ret = __result;
         // Zero maps to null, so callers must handle "no target"; otherwise the pool returns a
         // wrapper for the native zombie.
-        return ___ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.Zombie>(___ret);
+        return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.Zombie>(__result);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -161,8 +161,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			{
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -182,8 +181,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			{
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 	}
@@ -329,8 +327,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			{
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -352,8 +349,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			{
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 

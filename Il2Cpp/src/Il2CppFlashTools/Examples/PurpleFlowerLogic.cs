@@ -21,9 +21,8 @@ namespace Il2CppFlashTools.Examples
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(PurpleFlowerLogic.NativeFieldInfoPtr__idleSequences, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray il2CppStringArray;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     il2CppStringArray = null;
                 }
@@ -31,7 +30,7 @@ namespace Il2CppFlashTools.Examples
                 {
                     // Reuses the pooled wrapper for this native pointer, if one exists, instead of
                     // making a new one on every read.
-                    il2CppStringArray = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(intPtr2);
+                    il2CppStringArray = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(intPtr);
                 }
                 return il2CppStringArray;
             }
@@ -105,15 +104,14 @@ namespace Il2CppFlashTools.Examples
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(ctrl);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_StartCoro_Private_IEnumerator_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.IEnumerator enumerator;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr == (IntPtr)0)
 			{
 				enumerator = null;
 			}
 			else
 			{
-				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 			return enumerator;
 		}
@@ -202,15 +200,14 @@ namespace Il2CppFlashTools.Examples
                     IntPtr exc;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object @object;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr == (IntPtr)0)
                     {
                         @object = null;
                     }
                     else
                     {
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     }
                     return @object;
                 }
@@ -236,15 +233,14 @@ namespace Il2CppFlashTools.Examples
                     IntPtr exc;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object @object;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr == (IntPtr)0)
                     {
                         @object = null;
                     }
                     else
                     {
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     }
                     return @object;
                 }
@@ -286,15 +282,14 @@ namespace Il2CppFlashTools.Examples
                 get
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr___2__current));
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object @object;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr == (IntPtr)0)
                     {
                         @object = null;
                     }
                     else
                     {
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     }
                     return @object;
                 }
@@ -316,15 +311,14 @@ namespace Il2CppFlashTools.Examples
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr_ctrl));
-					IntPtr intPtr2 = intPtr;
 					Il2CppFTRuntime.SwfClipController swfClipController;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr == (IntPtr)0)
 					{
 						swfClipController = null;
 					}
 					else
 					{
-						swfClipController = Il2CppObjectPool.Get<Il2CppFTRuntime.SwfClipController>(intPtr2);
+						swfClipController = Il2CppObjectPool.Get<Il2CppFTRuntime.SwfClipController>(intPtr);
 					}
 					return swfClipController;
 				}
@@ -343,15 +337,14 @@ namespace Il2CppFlashTools.Examples
                 get
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = intPtr;
                     PurpleFlowerLogic purpleFlowerLogic;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr == (IntPtr)0)
                     {
                         purpleFlowerLogic = null;
                     }
                     else
                     {
-                        purpleFlowerLogic = Il2CppObjectPool.Get<PurpleFlowerLogic>(intPtr2);
+                        purpleFlowerLogic = Il2CppObjectPool.Get<PurpleFlowerLogic>(intPtr);
                     }
                     return purpleFlowerLogic;
                 }
