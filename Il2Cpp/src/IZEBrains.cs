@@ -61,8 +61,8 @@ public class IZEBrains : MonoBehaviour
       // The offset is looked up from the field handle on every access, so the property follows the
       // native layout rather than a fixed offset; IL2CPP.Il2CppObjectBaseToPtrNotNull throws if
       // this wrapper has no native object.
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_theRow);
-      return *(int*)num;
+      nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_theRow);
+      return *(int*)fieldPtr;
     }
     set
     {
@@ -74,8 +74,8 @@ public class IZEBrains : MonoBehaviour
   {
     get
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_theHealth);
-      return *(int*)num;
+      nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_theHealth);
+      return *(int*)fieldPtr;
     }
     set
     {
@@ -87,27 +87,27 @@ public class IZEBrains : MonoBehaviour
   {
     get
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_board);
-      nint num2 = *(nint*)num;
+      nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_board);
+      nint objectPtr = *(nint*)fieldPtr;
       Board result;
       // A zero pointer in the native field means no board is linked and yields null; any other
       // value is wrapped through the object pool so repeated reads share one wrapper.
-      if (num2 == (nint)0)
+      if (objectPtr == (nint)0)
       {
         result = null;
       }
       else
       {
-        result = Il2CppObjectPool.Get<Board>(num2);
+        result = Il2CppObjectPool.Get<Board>(objectPtr);
       }
       return result;
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference fields are written through the GC write barrier instead of a raw store, so the
       // collector sees the new link; a null value stores zero and clears the link.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_board), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_board), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -115,27 +115,27 @@ public class IZEBrains : MonoBehaviour
   {
     get
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_brainMgr);
-      nint num2 = *(nint*)num;
+      nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_brainMgr);
+      nint objectPtr = *(nint*)fieldPtr;
       BrainMgr result;
       // Zero means no manager is linked; otherwise the pool returns the wrapper for that native
       // address.
-      if (num2 == (nint)0)
+      if (objectPtr == (nint)0)
       {
         result = null;
       }
       else
       {
-        result = Il2CppObjectPool.Get<BrainMgr>(num2);
+        result = Il2CppObjectPool.Get<BrainMgr>(objectPtr);
       }
       return result;
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Same barrier rule as the board setter; writing the pointer directly would let the
       // collector miss the new reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_brainMgr), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains.NativeFieldInfoPtr_brainMgr), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -195,26 +195,26 @@ public class IZEBrains : MonoBehaviour
   [CallerCount(0)]
   public unsafe Il2CppSystem.Collections.IEnumerator FlashObject(Material mt)
   {
-    nint num = IL2CPP.Il2CppObjectBaseToPtr(mt);
+    nint mtPtr = IL2CPP.Il2CppObjectBaseToPtr(mt);
     nint exc;
     // The single Material argument is passed as a pointer to a local holding its native address,
     // which is the argument array shape il2cpp_runtime_invoke expects; a null mt is sent as a zero
     // pointer rather than rejected.
-    nint num3 = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashObject_Private_IEnumerator_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&num, out exc);
+    nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains.NativeMethodInfoPtr_FlashObject_Private_IEnumerator_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&mtPtr, out exc);
     // The managed exception is raised only after the call returns, so a fault inside the game's
     // coroutine body surfaces here and the return value is never wrapped.
     Il2CppException.RaiseExceptionIfNecessary(exc);
     Il2CppSystem.Collections.IEnumerator result;
     // A zero native result maps to null rather than to a wrapper around an empty pointer, so
     // callers must check before starting the enumerator.
-    if (num3 == (nint)0)
+    if (ret == (nint)0)
     {
       Il2CppSystem.Collections.IEnumerator enumerator = null;
       result = enumerator;
     }
     else
     {
-      Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3);
+      Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
       result = enumerator;
     }
     return result;
@@ -291,8 +291,8 @@ public class IZEBrains : MonoBehaviour
     {
       get
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___1__state);
-        return *(int*)num;
+        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___1__state);
+        return *(int*)fieldPtr;
       }
       set
       {
@@ -307,23 +307,23 @@ public class IZEBrains : MonoBehaviour
     {
       get
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___2__current);
-        nint num2 = *(nint*)num;
+        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___2__current);
+        nint objectPtr = *(nint*)fieldPtr;
         Il2CppSystem.Object result;
-        if (num2 == (nint)0)
+        if (objectPtr == (nint)0)
         {
           result = null;
         }
         else
         {
-          result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+          result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
         }
         return result;
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+        nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -331,23 +331,23 @@ public class IZEBrains : MonoBehaviour
     {
       get
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr_mt);
-        nint num2 = *(nint*)num;
+        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr_mt);
+        nint objectPtr = *(nint*)fieldPtr;
         Material result;
-        if (num2 == (nint)0)
+        if (objectPtr == (nint)0)
         {
           result = null;
         }
         else
         {
-          result = Il2CppObjectPool.Get<Material>(num2);
+          result = Il2CppObjectPool.Get<Material>(objectPtr);
         }
         return result;
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr_mt), IL2CPP.Il2CppObjectBaseToPtr(value));
+        nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr_mt), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -358,8 +358,8 @@ public class IZEBrains : MonoBehaviour
     {
       get
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr__i_5__2);
-        return *(float*)num;
+        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr__i_5__2);
+        return *(float*)fieldPtr;
       }
       set
       {
@@ -372,11 +372,11 @@ public class IZEBrains : MonoBehaviour
     public unsafe bool MoveNext()
     {
       nint exc;
-      nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // MoveNext comes back from the runtime as a boxed bool, so the result is unboxed and read in
       // place rather than cast; a null return here would fault instead of yielding false.
-      return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+      return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>
@@ -390,17 +390,17 @@ public class IZEBrains : MonoBehaviour
       get
       {
         nint exc;
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Object result;
-        if (num2 == (nint)0)
+        if (ret == (nint)0)
         {
           Il2CppSystem.Object @object = null;
           result = @object;
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
           result = @object;
         }
         return result;
@@ -423,17 +423,17 @@ public class IZEBrains : MonoBehaviour
       get
       {
         nint exc;
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Object result;
-        if (num2 == (nint)0)
+        if (ret == (nint)0)
         {
           Il2CppSystem.Object @object = null;
           result = @object;
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
           result = @object;
         }
         return result;

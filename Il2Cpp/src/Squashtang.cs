@@ -13,8 +13,8 @@ namespace Il2Cpp
 			{
 				// The field offset is looked up on every access from the handle resolved in the
 				// static constructor; the handle itself is resolved once per type.
-				nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
-				IntPtr v = (nint)(*(void**)num);
+				nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
+				IntPtr v = (nint)(*(void**)fieldPtr);
 				// A zero native pointer maps to null; otherwise the object pool returns a managed
 				// wrapper for the same native object, so two reads can yield wrappers that share
 				// one pointer.
@@ -24,28 +24,28 @@ namespace Il2Cpp
 			{
 				IntPtr pointer = base.Pointer;
 				// A null value becomes a zero pointer, which clears the native field.
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
+				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
 				// Reference fields go through the runtime's write barrier rather than a raw
 				// pointer store, so the native garbage collector sees the new reference; a direct
 				// store could let the target be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 			}
 		}
 		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Collider2D> colliders
 		{
 			get
 			{
-				nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
-				IntPtr v = (nint)(*(void**)num);
+				nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
+				IntPtr v = (nint)(*(void**)fieldPtr);
 				return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Collider2D>>(v);
 			}
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 			}
 		}
 		/// <summary>
@@ -56,32 +56,32 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
+				nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
 				// Value-type fields are read and written in place at the field offset, with no
 				// boxing and no write barrier, since they hold no managed reference.
-				return *(UnityEngine.Vector2*)num;
+				return *(UnityEngine.Vector2*)fieldPtr;
 			}
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
-				*(UnityEngine.Vector2*)num = value;
+				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
+				*(UnityEngine.Vector2*)fieldPtr = value;
 			}
 		}
 		public unsafe UnityEngine.GameObject grab
 		{
 			get
 			{
-				nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
-				IntPtr v = (nint)(*(void**)num);
+				nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
+				IntPtr v = (nint)(*(void**)fieldPtr);
 				return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(v);
 			}
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 			}
 		}
 		/// <summary>
@@ -92,14 +92,14 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
-				return *(int*)num;
+				nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
+				return *(int*)fieldPtr;
 			}
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
-				*(int*)num = value;
+				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
+				*(int*)fieldPtr = value;
 			}
 		}
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -325,14 +325,14 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
-					return *(int*)num;
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
-					*(int*)num = value;
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
+					*(int*)fieldPtr = value;
 				}
 			}
 
@@ -344,16 +344,16 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
-					IntPtr v = (nint)(*(void**)num);
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
+					IntPtr v = (nint)(*(void**)fieldPtr);
 					return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(v);
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
 
@@ -361,16 +361,16 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
-					IntPtr v = (nint)(*(void**)num);
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
+					IntPtr v = (nint)(*(void**)fieldPtr);
 					return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(v);
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
 
@@ -382,14 +382,14 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
-					return *(bool*)num;
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
+					return *(bool*)fieldPtr;
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
-					*(bool*)num = value;
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
+					*(bool*)fieldPtr = value;
 				}
 			}
 
@@ -400,16 +400,16 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
-					IntPtr v = (nint)(*(void**)num);
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
+					IntPtr v = (nint)(*(void**)fieldPtr);
 					return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<Squashtang>(v);
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, num, value2);
+					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
 
@@ -420,14 +420,14 @@ namespace Il2Cpp
 			{
 				get
 				{
-					nint num = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
-					return *(float*)num;
+					nint fieldPtr = (nint)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
+					return *(float*)fieldPtr;
 				}
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint num = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
-					*(float*)num = value;
+					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
+					*(float*)fieldPtr = value;
 				}
 			}
 
