@@ -90,10 +90,10 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	{
 		// Arguments are passed as an array of native pointers on the stack, one slot per
 		// parameter, in the order the native method declares them.
-		nint* intPtr_4 = stackalloc nint[1] {
+		nint* args = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(T)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_4, out var exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,11 +103,11 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	{
 		// Two slots are used: the text array first, then the name converted to a runtime string;
 		// swapping them would pass each value in the other's place.
-		nint* intPtr_5 = stackalloc nint[2] {
+		nint* args = stackalloc nint[2] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(T),
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_5, out var exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,10 +117,10 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	{
 		// The card passed here is the object to add to the bank; null is passed through as a zero
 		// pointer.
-		nint* intPtr_6 = stackalloc nint[1] {
+		nint* args = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(card)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCardToBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_6, out var exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCardToBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,10 +130,10 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	{
 		// The card passed here is the object to remove from the bank; null is passed through as a
 		// zero pointer.
-		nint* intPtr_7 = stackalloc nint[1] {
+		nint* args = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(card)
 		};
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_7, out var exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -141,12 +141,12 @@ public class IZEMgr : UnityEngine.MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 7604, RefRangeEnd = 7607, XrefRangeStart = 7599, XrefRangeEnd = 7604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator MoveCard(UnityEngine.GameObject card)
 	{
-		nint* intPtr_8 = stackalloc nint[1] {
+		nint* args = stackalloc nint[1] {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(card)
 		};
 		// The enumerator returned here is created by the game's own code; iterating it drives the
 		// card move frame by frame, and calling this alone does not move the card.
-		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_8, out var exc);
+		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the runtime is mapped to null rather than wrapped, so callers must
 		// check for null before handing the enumerator to a coroutine runner.
