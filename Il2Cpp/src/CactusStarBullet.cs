@@ -42,11 +42,11 @@ namespace Il2Cpp
     public override unsafe Zombie GetNearestZombie()
     {
       // Fails before any native call if this wrapper has no native object behind it.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Resolves the override on the object's runtime class, so a native subclass still runs its
       // own version.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CactusStarBullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CactusStarBullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       // A native exception comes back through exc and is rethrown here as a managed one.
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer becomes null despite the non-nullable return type, so callers must check
@@ -58,9 +58,9 @@ namespace Il2Cpp
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13769, XrefRangeEnd = 13770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void Update()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CactusStarBullet.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CactusStarBullet.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,13 +68,13 @@ namespace Il2Cpp
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void HitZombie(Zombie zombie)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // One-slot argument array for the zombie. The plain conversion is used rather than the
       // NotNull one, so a null zombie goes through as a zero pointer instead of throwing here.
       IntPtr* voidPtr = stackalloc IntPtr[1];
       *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zombie);
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CactusStarBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CactusStarBullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -82,9 +82,9 @@ namespace Il2Cpp
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13770, XrefRangeEnd = 13775, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void HitLand()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CactusStarBullet.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CactusStarBullet.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -97,7 +97,7 @@ namespace Il2Cpp
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CactusStarBullet>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(CactusStarBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(CactusStarBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

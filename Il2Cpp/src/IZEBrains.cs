@@ -376,7 +376,7 @@ public class IZEBrains : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // MoveNext comes back from the runtime as a boxed bool, so the result is unboxed and read in
       // place rather than cast; a null return here would fault instead of yielding false.
-      return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+      return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>

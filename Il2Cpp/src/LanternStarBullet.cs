@@ -38,11 +38,11 @@ public class LanternStarBullet : StarBullet
             // Address is object start plus the field offset reported by the runtime; a null
             // wrapper throws before any memory is touched.
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advanced);
-            return *(bool*)(void*)value;
+            return *(bool*)value;
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advanced)) = value;
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advanced)) = value;
         }
     }
 
@@ -134,7 +134,7 @@ public class LanternStarBullet : StarBullet
         // result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reads the boolean from inside the boxed object.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]

@@ -25,7 +25,7 @@ namespace Il2Cpp
 				IntPtr pointer = base.Pointer;
 				// A null value becomes a zero pointer, which clears the native field.
 				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
+				nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_TargetZombie));
 				// Reference fields go through the runtime's write barrier rather than a raw
 				// pointer store, so the native garbage collector sees the new reference; a direct
 				// store could let the target be collected while still referenced.
@@ -44,7 +44,7 @@ namespace Il2Cpp
 			{
 				IntPtr pointer = base.Pointer;
 				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
+				nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_colliders));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 			}
 		}
@@ -64,7 +64,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
+				nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_range));
 				*(UnityEngine.Vector2*)fieldPtr = value;
 			}
 		}
@@ -80,7 +80,7 @@ namespace Il2Cpp
 			{
 				IntPtr pointer = base.Pointer;
 				nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
+				nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grab));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 			}
 		}
@@ -98,7 +98,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = base.Pointer;
-				nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
+				nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang.NativeFieldInfoPtr_grabTimes));
 				*(int*)fieldPtr = value;
 			}
 		}
@@ -215,7 +215,7 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed boolean, which is unboxed and read directly; a zero
 			// return with no exception would fault here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
@@ -331,7 +331,7 @@ namespace Il2Cpp
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___1__state));
 					*(int*)fieldPtr = value;
 				}
 			}
@@ -352,7 +352,7 @@ namespace Il2Cpp
 				{
 					IntPtr pointer = base.Pointer;
 					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___2__current));
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
@@ -369,7 +369,7 @@ namespace Il2Cpp
 				{
 					IntPtr pointer = base.Pointer;
 					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_obj));
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
@@ -388,7 +388,7 @@ namespace Il2Cpp
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr_isZombie));
 					*(bool*)fieldPtr = value;
 				}
 			}
@@ -408,7 +408,7 @@ namespace Il2Cpp
 				{
 					IntPtr pointer = base.Pointer;
 					nint valuePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr___4__this));
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, valuePtr);
 				}
 			}
@@ -426,7 +426,7 @@ namespace Il2Cpp
 				set
 				{
 					IntPtr pointer = base.Pointer;
-					nint fieldPtr = (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
+					nint fieldPtr = (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Squashtang._MoveObject_d__13.NativeFieldInfoPtr__time_5__2));
 					*(float*)fieldPtr = value;
 				}
 			}
@@ -497,7 +497,7 @@ namespace Il2Cpp
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Squashtang._MoveObject_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed boolean result is unboxed before returning.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			static _MoveObject_d__13()

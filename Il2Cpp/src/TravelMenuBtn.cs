@@ -71,7 +71,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_thisMenu);
-				IntPtr intPtr2 = *(IntPtr*)((IntPtr*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
 				// A zero native pointer maps to null, so callers must null-check before using the
 				// menu.
@@ -93,7 +93,7 @@ namespace Il2Cpp
 				// A reference is stored through the GC write barrier so the native collector sees
 				// the new reference; a plain pointer write could let the target be collected while
 				// still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_thisMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_thisMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_rectTransform);
-				IntPtr intPtr2 = *(IntPtr*)((IntPtr*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				RectTransform result;
 				// A zero pointer maps to null, as with thisMenu.
 				if (intPtr2 == IntPtr.Zero)
@@ -136,7 +136,7 @@ namespace Il2Cpp
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same rule as thisMenu: reference fields go through the write barrier, while the
 				// int and Vector3 fields are written directly because they hold no references.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_rectTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TravelMenuBtn.NativeFieldInfoPtr_rectTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

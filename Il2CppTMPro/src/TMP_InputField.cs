@@ -72,12 +72,12 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 				// The field offset is looked up from the native runtime on every access, so the
 				// layout never has to be known at build time; the int is read in place, not copied
 				// into managed memory.
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -85,8 +85,8 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint intPtr2 = *(nint*)intPtr;
 				// A zero native pointer maps to null; any other pointer is wrapped through the
 				// object pool, so repeated reads of the same native object can share one managed
 				// wrapper.
@@ -100,7 +100,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 				// Reference fields must be stored through the runtime write barrier so the native
 				// garbage collector sees the new reference; a raw pointer store could let the
 				// referenced object be collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
 			}
 		}
 
@@ -111,14 +111,14 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<TMP_InputField>(intPtr2);
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 			}
 		}
 
@@ -150,7 +150,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			// The native invoke returns the bool boxed as a native object; it is unboxed and read
 			// in place. If the call threw, the line above has already raised it, so a failed call
 			// never reaches this read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -217,12 +217,12 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -230,14 +230,14 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
 			}
 		}
 
@@ -245,14 +245,14 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<TMP_InputField>(intPtr2);
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 			}
 		}
 
@@ -264,14 +264,14 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventData));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventData));
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<PointerEventData>(intPtr2);
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventData)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, fieldPtr: (nint)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventData)));
 			}
 		}
 
@@ -316,7 +316,7 @@ public partial class TMP_InputField : UnityEngine.UI.Selectable
 			// Each call advances the native coroutine one step; false means it has finished.
 			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -27,7 +27,7 @@ public class SwfDisplayNameAttribute : PropertyAttribute
 			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the native collector sees the new string
 			// reference; a plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr)((byte*)(void*)b + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr)((byte*)b + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

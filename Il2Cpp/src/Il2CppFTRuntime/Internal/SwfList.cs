@@ -143,7 +143,7 @@ public class SwfList<T> : Il2CppSystem.Object
 			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native int results come back boxed, so the value is read from the unboxed payload.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
@@ -157,7 +157,7 @@ public class SwfList<T> : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SwfList<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
