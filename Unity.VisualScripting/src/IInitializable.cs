@@ -19,7 +19,6 @@ public class IInitializable : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
     public IInitializable(IntPtr pointer) : base(pointer)
     {
     }
-// Method 'Initialize' found at 100667454
     [CallerCount(0)]
     public virtual unsafe void Initialize()
     {
