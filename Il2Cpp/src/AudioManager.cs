@@ -14,7 +14,7 @@ public class AudioManager : MonoBehaviour
         [CachedScanResults(RefRangeStart = 8667, RefRangeEnd = 8668, XrefRangeStart = 8637, XrefRangeEnd = 8667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_AudioManager_0, (nint)0, null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_AudioManager_0, IntPtr.Zero, null, out var exc);
             // Any exception thrown inside the native getter comes back through exc and is rethrown
             // here as a managed exception, so it never passes silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

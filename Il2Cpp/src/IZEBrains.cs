@@ -92,7 +92,7 @@ public class IZEBrains : MonoBehaviour
       Board result;
       // A zero pointer in the native field means no board is linked and yields null; any other
       // value is wrapped through the object pool so repeated reads share one wrapper.
-      if (objectPtr == (nint)0)
+      if (objectPtr == 0)
       {
         result = null;
       }
@@ -120,7 +120,7 @@ public class IZEBrains : MonoBehaviour
       BrainMgr result;
       // Zero means no manager is linked; otherwise the pool returns the wrapper for that native
       // address.
-      if (objectPtr == (nint)0)
+      if (objectPtr == 0)
       {
         result = null;
       }
@@ -207,7 +207,7 @@ public class IZEBrains : MonoBehaviour
     Il2CppSystem.Collections.IEnumerator result;
     // A zero native result maps to null rather than to a wrapper around an empty pointer, so
     // callers must check before starting the enumerator.
-    if (ret == (nint)0)
+    if (ret == 0)
     {
       Il2CppSystem.Collections.IEnumerator enumerator = null;
       result = enumerator;
@@ -310,7 +310,7 @@ public class IZEBrains : MonoBehaviour
         nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr___2__current);
         nint objectPtr = *(nint*)fieldPtr;
         Il2CppSystem.Object result;
-        if (objectPtr == (nint)0)
+        if (objectPtr == 0)
         {
           result = null;
         }
@@ -334,7 +334,7 @@ public class IZEBrains : MonoBehaviour
         nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IZEBrains._FlashObject_d__10.NativeFieldInfoPtr_mt);
         nint objectPtr = *(nint*)fieldPtr;
         Material result;
-        if (objectPtr == (nint)0)
+        if (objectPtr == 0)
         {
           result = null;
         }
@@ -393,7 +393,7 @@ public class IZEBrains : MonoBehaviour
         nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Object result;
-        if (ret == (nint)0)
+        if (ret == 0)
         {
           Il2CppSystem.Object @object = null;
           result = @object;
@@ -426,7 +426,7 @@ public class IZEBrains : MonoBehaviour
         nint ret = IL2CPP.il2cpp_runtime_invoke(IZEBrains._FlashObject_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Object result;
-        if (ret == (nint)0)
+        if (ret == 0)
         {
           Il2CppSystem.Object @object = null;
           result = @object;

@@ -22,7 +22,7 @@ namespace Il2CppFlashTools.Examples
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(PurpleFlowerLogic.NativeFieldInfoPtr__idleSequences, (void*)(&intPtr));
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray il2CppStringArray;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     il2CppStringArray = null;
                 }
@@ -105,7 +105,7 @@ namespace Il2CppFlashTools.Examples
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic.NativeMethodInfoPtr_StartCoro_Private_IEnumerator_SwfClipController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.Collections.IEnumerator enumerator;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				enumerator = null;
 			}
@@ -201,7 +201,7 @@ namespace Il2CppFlashTools.Examples
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Object @object;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         @object = null;
                     }
@@ -234,7 +234,7 @@ namespace Il2CppFlashTools.Examples
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PurpleFlowerLogic._StartCoro_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Object @object;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         @object = null;
                     }
@@ -283,7 +283,7 @@ namespace Il2CppFlashTools.Examples
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr___2__current));
                     Il2CppSystem.Object @object;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         @object = null;
                     }
@@ -312,7 +312,7 @@ namespace Il2CppFlashTools.Examples
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr_ctrl));
 					Il2CppFTRuntime.SwfClipController swfClipController;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						swfClipController = null;
 					}
@@ -338,7 +338,7 @@ namespace Il2CppFlashTools.Examples
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PurpleFlowerLogic._StartCoro_d__4.NativeFieldInfoPtr___4__this));
                     PurpleFlowerLogic purpleFlowerLogic;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         purpleFlowerLogic = null;
                     }
