@@ -46,8 +46,7 @@ namespace Il2Cpp
         public unsafe GarlicBullet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GarlicBullet>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr* parameters = null;
-            IL2CPP.il2cpp_runtime_invoke(GarlicBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+            IL2CPP.il2cpp_runtime_invoke(GarlicBullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

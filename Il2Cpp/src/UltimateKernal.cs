@@ -46,8 +46,7 @@ public class UltimateKernal : Bullet
     public unsafe UltimateKernal() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.UltimateKernal>.NativeClassPtr))
     {
         var   __exception = IntPtr.Zero;
-        var __params = (IntPtr*) 0;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UltimateKernal.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UltimateKernal.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
