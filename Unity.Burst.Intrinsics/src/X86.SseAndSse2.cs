@@ -11,10 +11,9 @@ namespace Unity.Burst.Intrinsics {
             /// </summary>
             public Sse(IntPtr pointer) : base(pointer) { }
             /// <summary>
-            /// Handle to the native method that loadu_ps below invokes. `nint` and `IntPtr` are the
-            /// same runtime type, so this field and the `IntPtr` fields are interchangeable.
+            /// Handle to the native method that loadu_ps below invokes.
             /// </summary>
-            private static readonly nint NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_ps(System.Void*)
+            private static readonly IntPtr NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_ps(System.Void*)
 
             /// <summary>
             /// The attribute only carries metadata about callers; it does not change how the call
@@ -86,8 +85,8 @@ namespace Unity.Burst.Intrinsics {
             /// Declared after the methods that use them. Static field order does not affect the
             /// methods, because each handle is read only when its wrapper runs.
             /// </summary>
-            private static readonly nint NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si16(System.Void*)
-            private static readonly nint NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si64(System.Void*)
+            private static readonly IntPtr NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si16(System.Void*)
+            private static readonly IntPtr NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::loadu_si64(System.Void*)
             private static readonly IntPtr NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0; // Unity.Burst.Intrinsics.X86+Sse::get_IsSseSupported()
             private static readonly IntPtr NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0; // Unity.Burst.Intrinsics.X86+Sse::load_ps(System.Void*)
             private static readonly IntPtr NativeMethodInfoPtr_store_ps_Public_Static_Void_ptr_Void_v128_0; // Unity.Burst.Intrinsics.X86+Sse::store_ps(System.Void*,Unity.Burst.Intrinsics.v128)
