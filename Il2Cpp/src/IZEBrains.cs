@@ -209,13 +209,11 @@ public class IZEBrains : MonoBehaviour
     // callers must check before starting the enumerator.
     if (ret == 0)
     {
-      Il2CppSystem.Collections.IEnumerator enumerator = null;
-      result = enumerator;
+      result = null;
     }
     else
     {
-      Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
-      result = enumerator;
+      result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
     }
     return result;
   }
@@ -395,13 +393,11 @@ public class IZEBrains : MonoBehaviour
         Il2CppSystem.Object result;
         if (ret == 0)
         {
-          Il2CppSystem.Object @object = null;
-          result = @object;
+          result = null;
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
-          result = @object;
+          result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
         }
         return result;
       }
@@ -428,13 +424,11 @@ public class IZEBrains : MonoBehaviour
         Il2CppSystem.Object result;
         if (ret == 0)
         {
-          Il2CppSystem.Object @object = null;
-          result = @object;
+          result = null;
         }
         else
         {
-          Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
-          result = @object;
+          result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
         }
         return result;
       }
